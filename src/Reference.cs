@@ -6,6 +6,62 @@ using System.ComponentModel;
 
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[DebuggerStepThroughAttribute()]
+[DesignerCategoryAttribute("code")]
+[WebServiceBindingAttribute(Name="Ideone_ServiceBinding", Namespace="http://ideone.com/api/1/service")]
+public partial class Ideone_ServiceService : SoapHttpClientProtocol {
+    
+    public Ideone_ServiceService() {
+        string urlSetting = System.Configuration.ConfigurationManager.AppSettings["IdeoneServiceUrl"];
+        if ((urlSetting != null)) {
+            this.Url = urlSetting;
+        }
+        else {
+            this.Url = "http://ideone.com/api/1/service";
+        }
+    }
+    
+    [SoapRpcMethodAttribute("http://ideone.com/api/1/service#createSubmission", RequestNamespace="http://ideone.com/api/1/service", ResponseNamespace="http://ideone.com/api/1/service")]
+    [return: System.Xml.Serialization.SoapElementAttribute("return")]
+    public object[] createSubmission(string user, string pass, string sourceCode, int language, string input, bool run, bool @private) {
+        object[] results = this.Invoke("createSubmission", new object[] {
+                    user,
+                    pass,
+                    sourceCode,
+                    language,
+                    input,
+                    run,
+                    @private});
+        return ((object[])(results[0]));
+    }
+    
+    [SoapRpcMethodAttribute("http://ideone.com/api/1/service#getSubmissionStatus", RequestNamespace="http://ideone.com/api/1/service", ResponseNamespace="http://ideone.com/api/1/service")]
+    [return: System.Xml.Serialization.SoapElementAttribute("return")]
+    public object[] getSubmissionStatus(string user, string pass, string link) {
+        object[] results = this.Invoke("getSubmissionStatus", new object[] {
+                    user,
+                    pass,
+                    link});
+        return ((object[])(results[0]));
+    }
+    
+    [SoapRpcMethodAttribute("http://ideone.com/api/1/service#getSubmissionDetails", RequestNamespace="http://ideone.com/api/1/service", ResponseNamespace="http://ideone.com/api/1/service")]
+    [return: System.Xml.Serialization.SoapElementAttribute("return")]
+    public object[] getSubmissionDetails(string user, string pass, string link, bool withSource, bool withInput, bool withOutput, bool withStderr, bool withCmpinfo) {
+        object[] results = this.Invoke("getSubmissionDetails", new object[] {
+                    user,
+                    pass,
+                    link,
+                    withSource,
+                    withInput,
+                    withOutput,
+                    withStderr,
+                    withCmpinfo});
+        return ((object[])(results[0]));
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
 public delegate void createSubmissionCompletedEventHandler(object sender, createSubmissionCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
