@@ -7,9 +7,9 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 
-if ! mysqladmin ping --silent 2>/dev/null; then
+if ! mysqladmin ping >/dev/null 2>&1; then
   service mariadb start >/dev/null
-  for i in $(seq 30); do mysqladmin ping --silent 2>/dev/null && break; sleep 1; done
+  for i in $(seq 30); do mysqladmin ping >/dev/null 2>&1 && break; sleep 1; done
 fi
 mysql -e "CREATE DATABASE IF NOT EXISTS codechecker;
 CREATE USER IF NOT EXISTS 'checker'@'%' IDENTIFIED BY 'checker';
