@@ -32,10 +32,10 @@ namespace Code_Checker
                 "stderrorsInsertSQL=stderrcolname\n" +
                 "memoryInsertSQL=memorycolname\n" +
                 "timeInsertSQL=timecolname\n" +
-                "resultInsertSQL=timecolname\n" +
+                "resultInsertSQL=resultcolname\n" +
                 "sourceSelectSQL=SELECT sourceid,sourcecolname,langcolname FROM tablename\n" +
-                "proxypass=null\n" +
-                "dbpass=root\n" +
+                "proxypass=" + encrypt.encode("null") + "\n" +
+                "dbpass=" + encrypt.encode("root") + "\n" +
                 "dbtech=mysql\n" +
                 "sourceidInsertSQL=sourceidcolname\n" +
                 "resulttablenameSQL=tablename\n" +
@@ -161,7 +161,7 @@ namespace Code_Checker
                 
                 foreach (String x in inpString)
                 {
-                    String[] splitx = x.Split('=');
+                    String[] splitx = x.Split(new char[] { '=' }, 2);
                     if (splitx.Length == 2)
                     {
                         confmap.Add(splitx[0], splitx[1]);
@@ -172,12 +172,16 @@ namespace Code_Checker
                     }
                 }
                 
+                Dictionary<String, String> read = confmap;
                 if (!check())
                 {
                     MessageBox.Show("Conf File empty or missing\n\n Create " + FN + " " +
                         " with contents as follows:\n" + defaultConf());
                     successOrFail = false;
                 }
+                //check() wrote the defaults and fetched them again, decoded already
+                if (confmap != read)
+                    return;
                 confmap["proxypass"] = encrypt.decode(confmap["proxypass"]);
                 confmap["dbpass"] = encrypt.decode(confmap["dbpass"]);
                 proxyflag = confmap["proxyflag"];
