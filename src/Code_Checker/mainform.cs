@@ -716,10 +716,10 @@ namespace Code_Checker
                     j++;
                 }
 
-                // The step is integer-divided per run and never restored, so each Start shrinks it
-                // further.
+                // The step is the single submission bar's step divided by the number of sources,
+                // so it is the same on every Start.
                 if (sources.Length > 0)
-                    msprogress.Step /= sources.Length;
+                    msprogress.Step = progress.Step / sources.Length;
                 foreach (string[] str in srcinp)
                 {
                     testnum++;
@@ -1040,11 +1040,11 @@ namespace Code_Checker
 
             List<string[]> srcdatabase = getSrcDatabase();
             // In server mode each failed fetch counts as one exception in noexpser and the pass
-            // ends. This early return does not clear flagforstart, so timersmode_Tick will not
-            // start another pass afterwards.
+            // ends. flagforstart is cleared so the next timer tick can retry.
             if (srcdatabase == null)//if no data is returned or error
             {
                 startDS.Enabled = true;
+                flagforstart = false;
                 sermodestate.Text = "Sleeping";
                 sermodestate.Update();
                 noexpser.Text = (int.Parse(noexpser.Text) + 1).ToString();
@@ -1052,11 +1052,10 @@ namespace Code_Checker
                 return;
 
             }
-            // Divides the bar step by the number of rows. Step is an int and the division is never
-            // undone, so repeated passes keep shrinking it toward 0. For example, a step of 10
-            // with 3 rows becomes 3, and a second pass with 3 rows makes it 1.
+            // Divides the single submission bar's step by the number of rows, so every pass
+            // starts from the same step. For example, a step of 10 with 3 rows becomes 3.
             if (srcdatabase.Count > 0)
-                DSprogress.Step /= srcdatabase.Count;
+                DSprogress.Step = progress.Step / srcdatabase.Count;
 
 
             List<outputdata> results = new List<outputdata>();
