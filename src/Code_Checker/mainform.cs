@@ -571,6 +571,9 @@ namespace Code_Checker
                 setConfPanel();
                 defaultcbDS.Checked = true;
                 defaultdbRL.Checked = true;
+                //a box that was checked already fires no event, so fill its panel here
+                checkBox1_CheckedChanged(sender, e);
+                defaultdbRL_CheckedChanged(sender, e);
 
             }
             // The form is never disabled in this method, so this line has no effect here.
