@@ -8,6 +8,7 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Text;
 using System.Threading;
@@ -129,12 +130,11 @@ namespace IdeoneStub
                 outcome["time"] = watch.ElapsedMilliseconds.ToString();
                 outcome["output"] = ran[1];
                 outcome["stderr"] = ran[2];
+                // GNU time writes the peak in kB on its last line; a run ended by timeout leaves none
                 string memoryFile = Path.Combine(dir, "memory");
-                if (File.Exists(memoryFile))
-                {
-                    string[] lines = File.ReadAllText(memoryFile).Trim().Split('\n');
-                    outcome["memory"] = lines[lines.Length - 1].Trim();
-                }
+                int peak;
+                if (File.Exists(memoryFile) && int.TryParse(File.ReadAllText(memoryFile).Trim().Split('\n').Last(), out peak))
+                    outcome["memory"] = peak.ToString();
                 if (ran[0] == "124")
                     outcome["result"] = "13";
                 else if (ran[0] != "0")
