@@ -22,7 +22,7 @@ namespace Code_Checker.Tests
             Sql("DELETE FROM results");
         }
 
-        static void Sql(string sql, params object[] values)
+        static object Sql(string sql, params object[] values)
         {
             using (MySqlConnection connection = new MySqlConnection(Connection))
             using (MySqlCommand command = new MySqlCommand(sql, connection))
@@ -30,19 +30,13 @@ namespace Code_Checker.Tests
                 connection.Open();
                 for (int i = 0; i < values.Length; i++)
                     command.Parameters.AddWithValue("@p" + i, values[i]);
-                command.ExecuteNonQuery();
+                return command.ExecuteScalar();
             }
         }
 
         static int AddSource(string source, int langcode)
         {
-            Sql("INSERT INTO sources(source, langcode) VALUES (@p0, @p1)", source, langcode);
-            using (MySqlConnection connection = new MySqlConnection(Connection))
-            using (MySqlCommand command = new MySqlCommand("SELECT MAX(id) FROM sources", connection))
-            {
-                connection.Open();
-                return Convert.ToInt32(command.ExecuteScalar());
-            }
+            return Convert.ToInt32(Sql("INSERT INTO sources(source, langcode) VALUES (@p0, @p1); SELECT LAST_INSERT_ID()", source, langcode));
         }
 
         static List<string> Results()
@@ -75,11 +69,6 @@ namespace Code_Checker.Tests
             form.Get<CheckBox>("checkboxdbRL").Checked = true;
         }
 
-        static void SetField(mainform form, string field, object value)
-        {
-            typeof(mainform).GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(form, value);
-        }
-
         [Fact]
         public void DatabaseSubmissionWritesEachRowsResultIntoTheTable()
         {
@@ -89,7 +78,7 @@ namespace Code_Checker.Tests
             using (mainform form = FormDriver.Open())
             {
                 Configure(form, Select);
-                SetField(form, "dbInput", "4 5");
+                form.Set("dbInput", "4 5");
                 Assert.Equal(new[] { "All codes checked successfully" }, FormDriver.Answering(() => form.Press("button2_Click")));
                 Assert.Contains("ID=" + product + " Successfully Executed\nOutput:20", form.Get<RichTextBox>("logDS").Text);
             }

@@ -34,6 +34,12 @@ namespace Code_Checker.Tests
             return (T)typeof(mainform).GetField(field, Member).GetValue(form);
         }
 
+        // sets a field as the form's file dialogs do (the expected output, the input file)
+        public static void Set(this mainform form, string field, object value)
+        {
+            typeof(mainform).GetField(field, Member).SetValue(form, value);
+        }
+
         public static object Call(this mainform form, string method, params object[] args)
         {
             try

@@ -51,7 +51,7 @@ namespace Code_Checker.Tests
             form.Get<RichTextBox>("inputMS").Text = inputs;
             form.Get<TextBox>("sepinpMS").Text = "|";
             form.Get<CheckBox>("inputsamecbMS").Checked = sameInput;
-            typeof(mainform).GetField("msOutput", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(form, expected);
+            form.Set("msOutput", expected);
             form.Get<CheckBox>("checkboxfileRL").Checked = true;
             form.Get<TextBox>("filenameRL").Text = file;
             return FormDriver.Answering(() => form.Press("button8_Click"));
