@@ -486,13 +486,14 @@ namespace Code_Checker
 		//Hide the tabs
         private void button7_Click(object sender, EventArgs e)
         {
-            maintab.TabPages.RemoveByKey("tabPageRL");
             // flagRL records which tab opened Result Location: "1" means Database, "2" means
-            // Multiple, and it controls which tab Close returns to.
+            // Multiple, and it controls which tab Close returns to. That tab is selected before
+            // the page is removed, so the focus never moves to a page that is gone.
             if (flagRL.Text == "1")
                 maintab.SelectedTab = tabPanelDS;
             else
                 maintab.SelectedTab = tabPanelMS;
+            maintab.TabPages.RemoveByKey("tabPageRL");
         }
 
         //Event: Select Database Submissions Tab
@@ -583,6 +584,7 @@ namespace Code_Checker
 
         private void button15_Click(object sender, EventArgs e)
         {
+            maintab.SelectedIndex = 0;
             maintab.TabPages.RemoveByKey("tabpanelconf");
         }
         private void defaultdbRL_CheckedChanged(object sender, EventArgs e)
@@ -1354,8 +1356,8 @@ namespace Code_Checker
 		//closes the tab
         private void button4_Click(object sender, EventArgs e)
         {
-            maintab.TabPages.RemoveByKey("langcodes");
             maintab.SelectedTab = tabPanelDS;
+            maintab.TabPages.RemoveByKey("langcodes");
 
 
         }

@@ -27,5 +27,29 @@ namespace Code_Checker.Tests
                 Assert.Equal("db.local", form.Get<TextBox>("serverRL").Text);
             }
         }
+
+        // Each added tab's Close removes the page while its Close button holds the focus,
+        // as after a click, and must leave the program running on the tab it came from.
+        [Theory]
+        [InlineData("confMenuItem_Click", "button15", "button15_Click", "Single Submission")]
+        [InlineData("languageCodesToolStripMenuItem_Click", "button4", "button4_Click", "Database Submission")]
+        [InlineData("button10_Click", "button7", "button7_Click", "Database Submission")]
+        [InlineData("button11_Click", "button7", "button7_Click", "Multiple Submissions")]
+        public void CloseOfAnAddedTabReturnsToItsTab(string open, string close, string handler, string back)
+        {
+            using (mainform form = FormDriver.Open())
+            {
+                TabControl maintab = form.Get<TabControl>("maintab");
+                form.Press(open);
+                Application.DoEvents();
+                Button button = form.Get<Button>(close);
+                Assert.True(button.Focus());
+                form.Press(handler);
+                Application.DoEvents();
+                Assert.False(form.IsDisposed);
+                Assert.Equal(3, maintab.TabCount);
+                Assert.Equal(back, maintab.SelectedTab.Text);
+            }
+        }
     }
 }
