@@ -162,13 +162,14 @@ namespace Code_Checker
                 foreach (String x in inpString)
                 {
                     String[] splitx = x.Split(new char[] { '=' }, 2);
+                    //a key given again keeps its last value; a line without '=' has an empty value
                     if (splitx.Length == 2)
                     {
-                        confmap.Add(splitx[0], splitx[1]);
+                        confmap[splitx[0]] = splitx[1];
                     }
                     else
                     {
-                        confmap.Add(splitx[0], null);
+                        confmap[splitx[0]] = "";
                     }
                 }
                 
@@ -178,6 +179,7 @@ namespace Code_Checker
                     MessageBox.Show("Conf File empty or missing\n\n Create " + FN + " " +
                         " with contents as follows:\n" + defaultConf());
                     successOrFail = false;
+                    return;
                 }
                 //check() wrote the defaults and fetched them again, decoded already
                 if (confmap != read)

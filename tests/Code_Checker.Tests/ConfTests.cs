@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -40,6 +41,26 @@ namespace Code_Checker.Tests
                 Assert.Equal(select, form.Get<TextBox>("sourceSQLCONF").Text);
                 Assert.Equal(select, form.Get<TextBox>("sourcesqlDS").Text);
                 Assert.Equal("12349", form.Get<TextBox>("dbpassconf").Text);
+            }
+        }
+
+        [Fact]
+        public void HandEditedLinesWithoutValueRepeatedOrBlankStillLoad()
+        {
+            string defaults = new conf().defaultConf();
+            string proxypass = defaults.Split('\n').First(l => l.StartsWith("proxypass="));
+            File.WriteAllText(FormDriver.ConfPath, defaults.Replace(proxypass, "proxypass"));
+            using (mainform form = FormDriver.Open())
+            {
+                Assert.Equal("", form.Get<TextBox>("proxypassconf").Text);
+                Assert.Equal("root", form.Get<TextBox>("dbpassconf").Text);
+            }
+
+            File.WriteAllText(FormDriver.ConfPath, defaults + "\n\n\ndbserver=db.two\n");
+            using (mainform form = FormDriver.Open())
+            {
+                Assert.Equal("db.two", form.Get<TextBox>("dbserverconf").Text);
+                Assert.Equal("root", form.Get<TextBox>("dbpassconf").Text);
             }
         }
     }
