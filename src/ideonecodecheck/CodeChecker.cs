@@ -48,14 +48,14 @@ namespace ideonecodecheck
                 {
                     Dictionary<string, string> temp = new Dictionary<string,string>();
                     printAll(srdetails);
-                    temp = getResultintoArray(isS.getSubmissionStatus("test", "test", srdetails["link"]));
-                    if (int.Parse(temp["status"])!=0)
+                    temp = getResultintoArray(isS.getSubmissionStatus(ideoneuname, ideonepass, srdetails["link"]));
+                    while (int.Parse(temp["status"])!=0)
                     {
                         Thread.Sleep(1000);
-                        temp = getResultintoArray(isS.getSubmissionStatus("test", "test", srdetails["link"]));
+                        temp = getResultintoArray(isS.getSubmissionStatus(ideoneuname, ideonepass, srdetails["link"]));
                     }
                     Dictionary<string, string> rdetails = new Dictionary<string, string>();
-                    rdetails = getResultintoArray(isS.getSubmissionDetails("test", "test", srdetails["link"], false, false, true, true, true)); 
+                    rdetails = getResultintoArray(isS.getSubmissionDetails(ideoneuname, ideonepass, srdetails["link"], false, false, true, true, true)); 
                     if (int.Parse(temp["result"]) == 15)
                     {
                         fillDetails(rdetails);

@@ -1,7 +1,8 @@
 // Stand-in for the Ideone compile-and-run SOAP service (http://ideone.com/api/1/service),
 // which this machine cannot reach. It answers the three calls that ideonecodecheck.CodeChecker
 // makes, as SOAP 1.1 rpc/encoded, by really compiling and running what it is sent with the
-// tools of this machine (gcc, g++, bash, perl, python3). Run: mono IdeoneStub.exe [port]
+// tools of this machine (gcc, g++, bash, perl, python3), in the background: its status is 1
+// until the run ends, then 0, and only the user who created a submission may read it. Run: mono IdeoneStub.exe [port]
 // (default 8089, on 127.0.0.1), the address that src/App.config gives the program.
 using System;
 using System.Collections.Concurrent;
@@ -68,7 +69,20 @@ namespace IdeoneStub
                 string input;
                 parameters.TryGetValue("input", out input);
                 string link = Guid.NewGuid().ToString("N").Substring(0, 8);
-                submissions[link] = Run(parameters["sourceCode"], int.Parse(parameters["language"]), input ?? "");
+                string user = parameters["user"], source = parameters["sourceCode"];
+                int language = int.Parse(parameters["language"]);
+                // status 1 (compiling) and result 0 (not run yet) until the run in the background ends
+                submissions[link] = new Dictionary<string, string>
+                {
+                    { "user", user }, { "status", "1" }, { "result", "0" }, { "output", "" }, { "stderr", "" }, { "cmpinfo", "" }, { "memory", "0" }, { "time", "0" }
+                };
+                ThreadPool.QueueUserWorkItem(_ =>
+                {
+                    Dictionary<string, string> outcome = Run(source, language, input ?? "");
+                    outcome["user"] = user;
+                    outcome["status"] = "0";
+                    submissions[link] = outcome;
+                });
                 answer["error"] = "OK";
                 answer["link"] = link;
                 return answer;
@@ -79,8 +93,14 @@ namespace IdeoneStub
                 answer["error"] = "PASTE_NOT_FOUND";
                 return answer;
             }
+            // a submission is private: only the user who created it may read it
+            if (submission["user"] != parameters["user"])
+            {
+                answer["error"] = "ACCESS_DENIED";
+                return answer;
+            }
             answer["error"] = "OK";
-            answer["status"] = "0";
+            answer["status"] = submission["status"];
             answer["result"] = submission["result"];
             if (method == "getSubmissionDetails")
                 foreach (string key in new[] { "output", "stderr", "cmpinfo", "memory", "time" })

@@ -43,6 +43,28 @@ namespace Code_Checker.Tests
             Assert.Equal(new[] { "No source code given" }, CheckSingle("", "1"));
         }
 
+        // the account set in Settings > Configuration is the one that creates the submission and
+        // reads its status and details; the run still goes on when the status is first asked
+        [Fact]
+        public void SingleSubmissionWaitsForASlowRunUnderTheUsersOwnAccount()
+        {
+            using (mainform form = FormDriver.Open())
+            {
+                form.Get<TextBox>("ideoneUname").Text = "someone";
+                form.Get<TextBox>("ideonepass").Text = "secret";
+                form.Press("button14_Click_1");
+            }
+            try
+            {
+                string shown = Assert.Single(CheckSingle("#include <iostream>\n#include <unistd.h>\nint main() { sleep(2); std::cout << 5; }", ""));
+                Assert.StartsWith("Successfully Executed\nOutput:5\n", shown);
+            }
+            finally
+            {
+                conf.ideoneflag = false;
+            }
+        }
+
         static List<string> CheckMultiple(mainform form, string sources, string inputs, bool sameInput, string expected, string file)
         {
             form.Get<ListBox>("languageMS").SelectedIndex = 36; // Python
