@@ -54,20 +54,22 @@ namespace Code_Checker
                     File.Create(FN).Close();
                 }
 
-                FileStream f = new FileStream(FN, FileMode.Create, FileAccess.Write);
-                StreamWriter st = new StreamWriter(f);
-
-                string[] temp = saveContents.Split('\n');
-
-                foreach (string x in temp)
+                //the file is closed also when a write fails
+                using (FileStream f = new FileStream(FN, FileMode.Create, FileAccess.Write))
+                using (StreamWriter st = new StreamWriter(f))
                 {
-                   
-                    st.WriteLine(x);
-                }
+                    string[] temp = saveContents.Split('\n');
 
-                st.Flush();
-                st.Close();
-                f.Close();
+                    foreach (string x in temp)
+                    {
+                       
+                        st.WriteLine(x);
+                    }
+
+                    st.Flush();
+                    st.Close();
+                    f.Close();
+                }
                 successOrFail = true;
             }
             catch (IOException e)

@@ -955,27 +955,30 @@ namespace Code_Checker
 
             try
             {
-                FileStream fs=new FileStream(filepath, FileMode.Create, FileAccess.Write);
-                StreamWriter sw = new StreamWriter(fs);
-                foreach (outputdata src in results)
+                //the file is closed also when a write fails
+                using (FileStream fs=new FileStream(filepath, FileMode.Create, FileAccess.Write))
+                using (StreamWriter sw = new StreamWriter(fs))
                 {
-                    sw.WriteLine("Number=" + src.num);
-                    sw.WriteLine("\nResult=" + src.result);
-                    sw.WriteLine("\nOutput:\n");
-                    sw.WriteLine(src.output);
-                    sw.WriteLine("\nMemory=  " + src.memory);
-                    sw.WriteLine("\ntime=  " + src.time);
-                    sw.WriteLine("\nCompilation Info:\n");
-                    sw.WriteLine(src.compilationinfo);
-                    sw.WriteLine("\nStderrors:\n");
-                    sw.WriteLine(src.stderrors);
-                    sw.WriteLine("\nBREAK\n");
-                }
+                    foreach (outputdata src in results)
+                    {
+                        sw.WriteLine("Number=" + src.num);
+                        sw.WriteLine("\nResult=" + src.result);
+                        sw.WriteLine("\nOutput:\n");
+                        sw.WriteLine(src.output);
+                        sw.WriteLine("\nMemory=  " + src.memory);
+                        sw.WriteLine("\ntime=  " + src.time);
+                        sw.WriteLine("\nCompilation Info:\n");
+                        sw.WriteLine(src.compilationinfo);
+                        sw.WriteLine("\nStderrors:\n");
+                        sw.WriteLine(src.stderrors);
+                        sw.WriteLine("\nBREAK\n");
+                    }
 
-                sw.Flush();
-                sw.Close();
-                fs.Close();
-                return true;
+                    sw.Flush();
+                    sw.Close();
+                    fs.Close();
+                    return true;
+                }
 
             }
             catch (IOException e)
