@@ -1021,16 +1021,18 @@ namespace Code_Checker
 
             }
             // The interval is parsed before any state changes, so a bad value leaves the Start
-            // button enabled and the timer stopped.
+            // button enabled and the timer stopped. The timer takes 1 ms up to int.MaxValue ms.
             if (conf.smode == true)
             {
                 try
                 {
                     sermodetime = int.Parse(timeintervalser.Text.Trim());
+                    if (sermodetime <= 0 || sermodetime > int.MaxValue / 1000)
+                        throw new OverflowException();
                 }
                 catch
                 {
-                    MessageBox.Show("Time interval should be Integer");
+                    MessageBox.Show("Time interval should be a positive Integer");
                     return;
                 }
 
@@ -1040,8 +1042,7 @@ namespace Code_Checker
             if (conf.smode == true)
             {
                 // The text box holds seconds and the timer takes milliseconds; the default 10000
-                // gives 10000 * 1000 = 10,000,000 ms between polls. A value above about 2,147,483
-                // overflows int, and zero or a negative value is not accepted by the timer.
+                // gives 10000 * 1000 = 10,000,000 ms between polls.
                 timersmode.Interval = sermodetime * 1000;
                 timersmode.Start();
             }
@@ -1335,7 +1336,9 @@ namespace Code_Checker
         private void button3_Click(object sender, EventArgs e)
         {
             // Changes the code only in the list, and only for the running session. Nothing in this
-            // method writes it anywhere.
+            // method writes it anywhere. With no language chosen there is no code to change.
+            if (codeLBLC.SelectedIndex < 0)
+                return;
             codeLBLC.Items[codeLBLC.SelectedIndex] = chgcodeLR.Text;
             codeLBLC.Update();
         }
