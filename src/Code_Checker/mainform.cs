@@ -336,8 +336,8 @@ namespace Code_Checker
             PBThread = new Thread(new ThreadStart(con.connect));
             PBThread.Start();
 
-            // Blocks the UI thread until the worker ends; the progress bar only moves because its
-            // Value is set directly here.
+            // Waits for the worker while the window goes on handling its events; the progress bar
+            // moves a step each second because its Value is set directly here.
             while (PBThread.IsAlive)
             {
                 if (progress.Value >= progress.Maximum)
@@ -346,7 +346,11 @@ namespace Code_Checker
 
                 }
                 progress.Value += progress.Step;
-                Thread.Sleep(1000);
+                for (int wait = 0; wait < 10 && PBThread.IsAlive; wait++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(100);
+                }
             }
 
             try
