@@ -2,8 +2,9 @@
 // which this machine cannot reach. It answers the three calls that ideonecodecheck.CodeChecker
 // makes, as SOAP 1.1 rpc/encoded, by really compiling and running what it is sent with the
 // tools of this machine (gcc, g++, bash, perl, python3), in the background: its status is 1
-// until the run ends, then 0, and only the user who created a submission may read it. Run: mono IdeoneStub.exe [port]
-// (default 8089, on 127.0.0.1), the address that src/App.config gives the program.
+// until the run ends, then 0, and only the user who created a submission may read it.
+// Run: mono IdeoneStub.exe [port] (default 8089, on 127.0.0.1), the address that
+// src/App.config gives the program.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
