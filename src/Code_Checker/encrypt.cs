@@ -4,16 +4,14 @@ namespace Code_Checker
 {
     class encrypt
     {
-        static char intTocharEncode(int him,int offset)
+        static char intTocharEncode(int code,int offset)
         {
-            int ganu = him + offset;
-            return (char)ganu;
+            return (char)(code + offset);
         }
 
-        static char intTocharDecode(int him,int offset)
+        static char intTocharDecode(int code,int offset)
         {
-            int ganu = him - offset;
-            return (char)ganu;
+            return (char)(code - offset);
         }
 
         public static string encode(string data)
