@@ -25,12 +25,11 @@ namespace ideonecodecheck
         {
             try         
             {
-                Dictionary<string, string> srdetails = new Dictionary<string, string>();
                 Ideone_ServiceService isS = new Ideone_ServiceService();
                 if(Code_Checker.conf.proxyflag.Equals("yes"))
                 System.Net.WebRequest.DefaultWebProxy.Credentials = new System.Net.NetworkCredential(Code_Checker.conf.proxyuname, Code_Checker.conf.proxypass);
                 isS.Proxy = System.Net.WebRequest.DefaultWebProxy;
-                string ideoneuname = null, ideonepass=null;
+                string ideoneuname, ideonepass;
                 if (Code_Checker.conf.ideoneflag)
                 {
                     ideoneuname = Code_Checker.conf.ideoneuname;
@@ -42,21 +41,19 @@ namespace ideonecodecheck
                     ideonepass = "test";
                 }
                 object[] submitResult = isS.createSubmission(ideoneuname, ideonepass, sourcecode, langcode, input, true, true);
-                srdetails = getResultintoArray(submitResult);
+                Dictionary<string, string> srdetails = getResultintoDictionary(submitResult);
               
                 if ("OK" == srdetails["error"])
                 {
-                    Dictionary<string, string> temp = new Dictionary<string,string>();
                     printAll(srdetails);
-                    temp = getResultintoArray(isS.getSubmissionStatus(ideoneuname, ideonepass, srdetails["link"]));
-                    while (int.Parse(temp["status"])!=0)
+                    Dictionary<string, string> status = getResultintoDictionary(isS.getSubmissionStatus(ideoneuname, ideonepass, srdetails["link"]));
+                    while (int.Parse(status["status"])!=0)
                     {
                         Thread.Sleep(1000);
-                        temp = getResultintoArray(isS.getSubmissionStatus(ideoneuname, ideonepass, srdetails["link"]));
+                        status = getResultintoDictionary(isS.getSubmissionStatus(ideoneuname, ideonepass, srdetails["link"]));
                     }
-                    Dictionary<string, string> rdetails = new Dictionary<string, string>();
-                    rdetails = getResultintoArray(isS.getSubmissionDetails(ideoneuname, ideonepass, srdetails["link"], false, false, true, true, true)); 
-                    if (int.Parse(temp["result"]) == 15)
+                    Dictionary<string, string> rdetails = getResultintoDictionary(isS.getSubmissionDetails(ideoneuname, ideonepass, srdetails["link"], false, false, true, true, true)); 
+                    if (int.Parse(status["result"]) == 15)
                     {
                         fillDetails(rdetails);
                         result = true;
@@ -89,7 +86,7 @@ namespace ideonecodecheck
 
         private void fillDetails(Dictionary<string, string> rdetails)
         {
-            this.output = rdetails["output"]; ;
+            this.output = rdetails["output"];
             this.stderrors = rdetails["stderr"];
             this.compilationinfo = rdetails["cmpinfo"];
             this.memory = int.Parse(rdetails["memory"]);
@@ -104,7 +101,7 @@ namespace ideonecodecheck
             }
         }
 
-        private Dictionary<string, string> getResultintoArray(object[] temp)
+        private Dictionary<string, string> getResultintoDictionary(object[] temp)
         {
             Dictionary<string, string> srdetails = new Dictionary<string, string>();
             
