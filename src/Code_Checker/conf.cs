@@ -58,17 +58,13 @@ namespace Code_Checker
                 using (FileStream f = new FileStream(FN, FileMode.Create, FileAccess.Write))
                 using (StreamWriter st = new StreamWriter(f))
                 {
-                    string[] temp = saveContents.Split('\n');
-
-                    foreach (string x in temp)
+                    foreach (string x in saveContents.Split('\n'))
                     {
                        
                         st.WriteLine(x);
                     }
 
                     st.Flush();
-                    st.Close();
-                    f.Close();
                 }
                 successOrFail = true;
             }
@@ -145,7 +141,7 @@ namespace Code_Checker
                 {
                     File.Create(FN).Close();
                 }
-                FileStream f = new FileStream(m_exePath + "\\conf.txt", FileMode.Open, FileAccess.Read);
+                FileStream f = new FileStream(FN, FileMode.Open, FileAccess.Read);
                 StreamReader st = new StreamReader(f);
                 st.BaseStream.Seek(0, SeekOrigin.Begin);
                 List<string> inpString = new List<string>();

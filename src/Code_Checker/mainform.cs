@@ -979,8 +979,6 @@ namespace Code_Checker
                     }
 
                     sw.Flush();
-                    sw.Close();
-                    fs.Close();
                     return true;
                 }
 
