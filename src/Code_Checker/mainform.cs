@@ -318,7 +318,7 @@ namespace Code_Checker
         {
 
             //check text is empty or not
-            if (source.Text.ToString() == "")
+            if (source.Text == "")
             {
                 MessageBox.Show("No source code given");
                 return;
@@ -329,7 +329,7 @@ namespace Code_Checker
             languages l = new languages();
             // The selected index of the language list is also the index into langmap, so the two
             // lists must keep the same order.
-            connectIDEONE con = new connectIDEONE(source.Text.ToString(), input.Text.ToString(),  l.langmap[language.SelectedIndex]);
+            connectIDEONE con = new connectIDEONE(source.Text, input.Text,  l.langmap[language.SelectedIndex]);
 
 
 			//Thread configuration to not block the ui
@@ -407,7 +407,7 @@ namespace Code_Checker
         //Event: Gets Folder name where user wants to save the output file
         private void button1_Click_1(object sender, EventArgs e)
         {
-            if (filenameRL.Text.ToString() == "")
+            if (filenameRL.Text == "")
             {
                 MessageBox.Show("Give File name first");
                 return;
@@ -532,15 +532,15 @@ namespace Code_Checker
             button13.Enabled = false;
 
             string str;
-            string proxyflag;
-            if (this.proxyflag.Checked == true)
+            string proxyflagline;
+            if (proxyflag.Checked == true)
             {
                 // The proxy flag is stored reversed from the checkbox: checked means "no".
-                proxyflag = "proxyflag=no\n";
+                proxyflagline = "proxyflag=no\n";
             }
             else
             {
-                proxyflag = "proxyflag=yes\n";
+                proxyflagline = "proxyflag=yes\n";
             }
             //concatenate all the string to form a configuration string
             str = "proxyuname=" + emptycheck(proxyunameconf.Text).Trim() + "\n"
@@ -559,7 +559,7 @@ namespace Code_Checker
             + "dbtech=" + emptycheck(dbtechConf.SelectedItem.ToString()).Trim() + "\n"
 			+ "sourceidInsertSQL=" + emptycheck(insertsqlconf7.Text).Trim() + "\n"
 			+ "resulttablenameSQL=" + emptycheck(tablenameresconf.Text).Trim() + "\n"
-            + proxyflag
+            + proxyflagline
             ;
             //save string to file
             //create a conf class object
